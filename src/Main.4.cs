@@ -360,6 +360,318 @@ namespace WindowsApplication9
 				substr[1] = CwhiteTxt.Text.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} } return str;
+		} private string saveDynamic(string what){ string data = what, str = what;
+			string[] substr = data.Split('=');
+			substr[0] = substr[0].Trim();
+			if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Buildings")){
+				if (DbuildingsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DbuildingsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DbuildingsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Dummys")){
+				if (DdummiesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DdummiesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DdummiesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("PtrNode Doubles")){
+				if (DPtrNdoublesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DPtrNdoublesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DPtrNdoublesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("IPL Files")){
+				if (DiplFilesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DiplFilesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DiplFilesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Stunt Jumps")){
+				if (DstuntJumpCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DstuntJumpCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DstuntJumpUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("ColModels")){
+				if (DcollModelsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DcollModelsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DcollModelsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Collision Files")){
+				if (DcollFilesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DcollFilesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DcollFilesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("QuadTreeNodes")){
+				if (DquadNodesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DquadNodesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DquadNodesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("QuadTreeNodes2")){
+				if (DquadNodes2CB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DquadNodes2CB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DquadNodes2UD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("MatDataPool")){
+				if (DmatDataCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DmatDataCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DmatDataUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("AtmDataPool")){
+				if (DatmDataCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DatmDataCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DatmDataUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Vehicles")){
+				if (DvehiclesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DvehiclesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DvehiclesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Vehicle Structs")){
+				if (DvehicleStructCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DvehicleStructCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DvehicleStructUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Peds")){
+				if (DpedsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DpedsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DpedsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Polygons")){
+				if (DpolygonsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DpolygonsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DpolygonsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("PtrNode Singles")){
+				if (DPtrNsinglesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DPtrNsinglesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DPtrNsinglesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("EntryInfoNodes")){
+				if (DentryInfoCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DentryInfoCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DentryInfoUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Objects")){
+				if (DobjectCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DobjectCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DobjectUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Tasks")){
+				if (DtasksCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DtasksCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DtasksUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Events")){
+				if (DeventsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DeventsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DeventsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Point Routes")){
+				if (DpointRoutesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DpointRoutesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DpointRoutesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Patrol Routes")){
+				if (DpatrolRoutesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DpatrolRoutesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DpatrolRoutesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Node Routes")){
+				if (DnodeRoutesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DnodeRoutesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DnodeRoutesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Ped Attractors")){
+				if (DpedAttractorsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DpedAttractorsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DpedAttractorsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Entry Exits")){
+				if (DentryExitCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!DentryExitCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = DentryExitUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} } return str;
+		} private string saveStatic(string what){ string data = what, str = what;
+			string[] substr = data.Split('=');
+			substr[0] = substr[0].Trim();
+			if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Timed Objects")){
+				if (StimedObjectsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!StimedObjectsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = StimedObjectsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Vehicle Models")){
+				if (SvehModelsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SvehModelsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SvehModelsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Water Planes")){
+				if (SwaterPlanesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SwaterPlanesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SwaterPlanesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("CarCols")){
+				if (ScarColsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!ScarColsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = ScarColsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("IPLs")){
+				if (SiplsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SiplsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SiplsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("IDEs")){
+				if (SIdesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SIdesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SIdesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("CarMods")){
+				if (ScarModsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!ScarModsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = ScarModsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Weapon IDs")){
+				if (SweaponsIDsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SweaponsIDsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SweaponsIDsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Audio")){
+				if (SaudioCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SaudioCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SaudioUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Menu's")){
+				if (SmenusCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SmenusCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SmenusUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Markers")){
+				if (SmarketCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SmarketCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SmarketUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Garages")){
+				if (SgaragesCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SgaragesCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SgaragesUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} else if (substr[0].Replace("#", "").Equals("Pickups")){
+				if (SpickupsCB.Checked && substr[0].StartsWith("#")){
+					substr[0] = substr[0].Remove(0, 1);
+				} else if (!SpickupsCB.Checked && !substr[0].StartsWith("#")){
+					substr[0] = ("#" + substr[0]);
+				}
+				substr[1] = SpickupsUD.Value.ToString();
+				str = (substr[0] + ("=" + substr[1]));
+			} } return str;
 		} private void loadfile(){ filepath = Environment.GetCommandLineArgs();
 			// Argument 0 is the program path; cutting at the last backslash leaves its folder with
 			// no trailing separator, which is why "\\salimits.ini" adds one. A path with no
@@ -425,6 +737,83 @@ namespace WindowsApplication9
 						else if (ai) { loadAI(data[i].Trim()); }
 						else if (hud) { loadHud(data[i].Trim()); }
 						else if (misc) { loadMisc(data[i].Trim()); }
-						} } }
+						} }
+		} private void savefile(){
+			// Save rewrites the lines that the last Load read, so with nothing read there is
+			// nothing to write.
+			if (data == null){
+				MessageBox.Show("''salimits.ini'' Not Found", "Limit Adjuster");
+			} else { bool dynamic = false, recompile = false, settings = false, files = false, modules = false, colour = false, models = false, graphics = false, performance = false, ai = false, hud = false, misc = false; string[] substr;
+				// The same section switch as loadfile(): headers and lines of unknown sections are
+				// written back as read, and each save method returns a line it does not know as is.
+				for (int i=0;i<data.Length;i++){ if (data[i].Trim().StartsWith("[")){
+							dynamic=false;recompile=false;settings=false;files=false;modules=false;colour=false;models=false;graphics=false;performance=false;ai=false;hud=false;misc=false;
+						} if (data[i].Trim()=="[DYNAMIC LIMITS]") { dynamic = true; }
+						else if (data[i].Trim()=="[STATIC LIMITS]") { recompile = true; }
+						else if (data[i].Trim()=="[MULTIPLIERS]") { settings = true; }
+						else if (data[i].Trim()=="[FILES]") { files = true; }
+						else if (data[i].Trim()=="[MODULES]") { modules = true; }
+						else if (data[i].Trim()=="[COLOURS]") { colour = true; }
+						else if (data[i].Trim()=="[MODELS]") { models = true; }
+						else if (data[i].Trim()=="[GRAPHICS]") { graphics = true; }
+						else if (data[i].Trim()=="[PERFORMANCE]") { performance = true; }
+						else if (data[i].Trim()=="[AI]") { ai = true; }
+						else if (data[i].Trim()=="[HUD]") { hud = true; }
+						else if (data[i].Trim()=="[MISC]") { misc = true; }
+						else if (dynamic) { data[i] = saveDynamic(data[i]); }
+						else if (recompile) { data[i] = saveStatic(data[i]); }
+						else if (settings) { substr = data[i].Split('=');
+							substr[0] = substr[0].Trim();
+							if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Vehicles")){
+								if (multipipliers_vehiclesCB.Checked && substr[0].StartsWith("#")){
+									substr[0] = substr[0].Remove(0, 1);
+								} else if (!multipipliers_vehiclesCB.Checked && !substr[0].StartsWith("#")){
+									substr[0] = ("#" + substr[0]);
+								}
+								substr[1] = multipipliers_vehiclesUD.Value.ToString();
+								data[i] = (substr[0] + ("=" + substr[1]));
+							} else if (substr[0].Replace("#", "").Equals("Vehicle Structs")){
+								if (multipipliers_vehiclesStructCB.Checked && substr[0].StartsWith("#")){
+									substr[0] = substr[0].Remove(0, 1);
+								} else if (!multipipliers_vehiclesStructCB.Checked && !substr[0].StartsWith("#")){
+									substr[0] = ("#" + substr[0]);
+								}
+								substr[1] = multipipliers_vehiclesStructUD.Value.ToString();
+								data[i] = (substr[0] + ("=" + substr[1]));
+							}
+						}}
+						else if (files) { substr = data[i].Split('=');
+							substr[0] = substr[0].Trim();
+							if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("gta_sa.set")){
+								if (gta_setCB.Checked && substr[0].StartsWith("#")){
+									substr[0] = substr[0].Remove(0, 1);
+								} else if (!gta_setCB.Checked && !substr[0].StartsWith("#")){
+									substr[0] = ("#" + substr[0]);
+								}
+								substr[1] = gta_setTxt.Text;
+								data[i] = (substr[0] + ("=" + substr[1]));
+							}
+						}}
+						else if (modules) { substr = data[i].Split('=');
+							substr[0] = substr[0].Trim();
+							if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("user32.dll")){
+								if (user32CB.Checked && substr[0].StartsWith("#")){
+									substr[0] = substr[0].Remove(0, 1);
+								} else if (!user32CB.Checked && !substr[0].StartsWith("#")){
+									substr[0] = ("#" + substr[0]);
+								}
+								substr[1] = user32Txt.Text;
+								data[i] = (substr[0] + ("=" + substr[1]));
+							}
+						}}
+						else if (colour) { data[i] = saveColour(data[i]); }
+						else if (models) { data[i] = saveModels(data[i]); }
+						else if (graphics) { data[i] = saveGraphics(data[i]); }
+						else if (performance) { data[i] = savePerformance(data[i]); }
+						else if (ai) { data[i] = saveAI(data[i]); }
+						else if (hud) { data[i] = saveHud(data[i]); }
+						else if (misc) { data[i] = saveMisc(data[i]); }
+						}
+				File.WriteAllLines(filepath[0] + "\\salimits.ini", data); } }
     }
 }
