@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WindowsApplication9
@@ -386,7 +387,7 @@ namespace WindowsApplication9
 
 				// The line is rebuilt with no spaces around '='. For example, "  Vehicle Lighting
 				// = 3" becomes "Vehicle Lighting=<value>".
-				chars[1] = GvehLightingUD.Value.ToString();
+				chars[1] = GvehLightingUD.Value.ToString(CultureInfo.InvariantCulture);
 
 				// Reconstruct
 				return chars[0] + "=" + chars[1];

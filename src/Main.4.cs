@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 namespace WindowsApplication9
@@ -35,7 +36,7 @@ namespace WindowsApplication9
 				}
 				// The value is written even when the line is being commented out, so a disabled
 				// setting still keeps the number shown in the form.
-				substr[1] = PcloudHeight1UD.Value.ToString();
+				substr[1] = PcloudHeight1UD.Value.ToString(CultureInfo.InvariantCulture);
 				str = (substr[0] + ("=" + substr[1]));
 			} else if (substr[0].Replace("#", "").Equals("Cloud2 Height")){
 				if (PcloudHeight2CB.Checked && substr[0].StartsWith("#")){
@@ -43,7 +44,7 @@ namespace WindowsApplication9
 				} else if (!PcloudHeight2CB.Checked && !substr[0].StartsWith("#")){
 					substr[0] = ("#" + substr[0]);
 				}
-				substr[1] = PcloudHeight2UD.Value.ToString();
+				substr[1] = PcloudHeight2UD.Value.ToString(CultureInfo.InvariantCulture);
 				str = (substr[0] + ("=" + substr[1]));
 			} else if (substr[0].Replace("#", "").Equals("Zone Text")){
 				if (PzoneTextCB.Checked && substr[0].StartsWith("#")){
@@ -108,7 +109,7 @@ namespace WindowsApplication9
 				} else if (!ApedDensityCB.Checked && !substr[0].StartsWith("#")){
 					substr[0] = ("#" + substr[0]);
 				}
-				substr[1] = ApedDensityUD.Value.ToString();
+				substr[1] = ApedDensityUD.Value.ToString(CultureInfo.InvariantCulture);
 				str = (substr[0] + ("=" + substr[1]));
 			} else if (substr[0].Replace("#", "").Equals("Vehicle Density")){
 				if (AvehicleDensityCB.Checked && substr[0].StartsWith("#")){
@@ -116,7 +117,7 @@ namespace WindowsApplication9
 				} else if (!AvehicleDensityCB.Checked && !substr[0].StartsWith("#")){
 					substr[0] = ("#" + substr[0]);
 				}
-				substr[1] = AvehicleDensityUD.Value.ToString();
+				substr[1] = AvehicleDensityUD.Value.ToString(CultureInfo.InvariantCulture);
 				str = (substr[0] + ("=" + substr[1]));
 			} else if (substr[0].Replace("#", "").Equals("Law Vehicles")){
 				if (AlawVehiclesCB.Checked && substr[0].StartsWith("#")){

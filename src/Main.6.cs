@@ -1,6 +1,7 @@
 using System;
 
 using System.Drawing;
+using System.Globalization;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -350,9 +351,9 @@ namespace WindowsApplication9
                 {
                     if (split[0].StartsWith("#")) GvehLightingCB.Checked = false;
                     // This is the only graphics value read as a decimal, so fractions such as 0.5
-                    // are accepted. Parsing uses the current culture, so the decimal separator in
-                    // the file must match the machine's culture or the parse fails or misreads.
-                    GvehLightingUD.Value = Convert.ToDecimal(split[1].Trim());
+                    // are accepted. The file always uses '.' as its decimal separator, whatever
+                    // the machine's culture.
+                    GvehLightingUD.Value = Convert.ToDecimal(split[1].Trim(), CultureInfo.InvariantCulture);
                 }
                 else if (split[0].Replace("#", "").Equals("Stencil Shaded Opacity"))
                 {
@@ -378,14 +379,14 @@ namespace WindowsApplication9
                 if (split[0].Replace("#", "").Equals("Cloud1 Height"))
                 {
                     if (split[0].StartsWith("#")) PcloudHeight1CB.Checked = false;
-                    // Parsed as a decimal with the current culture's separator, the same as the
-                    // other decimal settings.
-                    PcloudHeight1UD.Value = Convert.ToDecimal(split[1].Trim());
+                    // Parsed as a decimal with '.' as the separator, the same as the other
+                    // decimal settings.
+                    PcloudHeight1UD.Value = Convert.ToDecimal(split[1].Trim(), CultureInfo.InvariantCulture);
                 }
                 else if (split[0].Replace("#", "").Equals("Cloud2 Height"))
                 {
                     if (split[0].StartsWith("#")) PcloudHeight2CB.Checked = false;
-                    PcloudHeight2UD.Value = Convert.ToDecimal(split[1].Trim());
+                    PcloudHeight2UD.Value = Convert.ToDecimal(split[1].Trim(), CultureInfo.InvariantCulture);
                 }
                 else if (split[0].Replace("#", "").Equals("Zone Text"))
                 {
@@ -444,12 +445,12 @@ namespace WindowsApplication9
                     if (split[0].StartsWith("#")) ApedDensityCB.Checked = false;
                     // Densities are read as decimals so that values like 0.75 survive. They are
                     // still bounded by the control's range and DecimalPlaces.
-                    ApedDensityUD.Value = Convert.ToDecimal(split[1].Trim());
+                    ApedDensityUD.Value = Convert.ToDecimal(split[1].Trim(), CultureInfo.InvariantCulture);
                 }
                 else if (split[0].Replace("#", "").Equals("Vehicle Density"))
                 {
                     if (split[0].StartsWith("#")) AvehicleDensityCB.Checked = false;
-                    AvehicleDensityUD.Value = Convert.ToDecimal(split[1].Trim());
+                    AvehicleDensityUD.Value = Convert.ToDecimal(split[1].Trim(), CultureInfo.InvariantCulture);
                 }
                 else if (split[0].Replace("#", "").Equals("Law Vehicles"))
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -32,6 +33,15 @@ namespace WindowsApplication9.Tests
         public static void Click(Main form, string menuItem)
         {
             Get<ToolStripMenuItem>(form, menuItem).PerformClick();
+        }
+
+        /// <summary>Runs action with the named culture as the current one.</summary>
+        public static void InCulture(string name, Action action)
+        {
+            CultureInfo old = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(name);
+            try { action(); }
+            finally { CultureInfo.CurrentCulture = old; }
         }
 
         /// <summary>

@@ -59,7 +59,8 @@ namespace WindowsApplication9.Tests
                 "[MISC]", "#Windowed=1");
             Main form = new Main();
             decimal objects = Get<NumericUpDown>(form, "DobjectUD").Value;
-            Click(form, "loadToolStripMenuItem");
+            // The file's '.' is the decimal separator even where the culture uses a comma.
+            InCulture("de-DE", () => Click(form, "loadToolStripMenuItem"));
 
             Assert.Equal(14000, Get<NumericUpDown>(form, "DbuildingsUD").Value);
             Assert.True(Get<CheckBox>(form, "DbuildingsCB").Checked);
@@ -131,7 +132,7 @@ namespace WindowsApplication9.Tests
                 "[OTHER]", "Vehicles=1",
                 "[COLOURS]", "Health Bar=B4191D",
                 "[MODELS]", "CopCar 1=596",
-                "[GRAPHICS]", "Alpha Blend=1",
+                "[GRAPHICS]", "Alpha Blend=1", "Vehicle Lighting=1.5",
                 "[PERFORMANCE]", "Zone Text=0",
                 "[AI]", "Max AI Peds=60",
                 "[HUD]", "Time Format=%02d:%02d",
@@ -149,7 +150,7 @@ namespace WindowsApplication9.Tests
             Get<NumericUpDown>(form, "McopCar1UD").Value = 597;
             Get<TextBox>(form, "HtimeFormatTxt").Text = "%d:%02d";
             Get<DomainUpDown>(form, "PzoneTextUD").SelectedIndex = 1;
-            Click(form, "saveToolStripMenuItem");
+            InCulture("de-DE", () => Click(form, "saveToolStripMenuItem"));
 
             string[] expected = { "; limits",
                 "[DYNAMIC LIMITS]", "Vehicles=120", "Peds=140", "#Buildings=14000", "Unknown Key=5", "; Peds=1",
@@ -160,7 +161,7 @@ namespace WindowsApplication9.Tests
                 "[OTHER]", "Vehicles=1",
                 "[COLOURS]", "Health Bar=B4191D",
                 "[MODELS]", "CopCar 1=597",
-                "[GRAPHICS]", "Alpha Blend=1",
+                "[GRAPHICS]", "Alpha Blend=1", "Vehicle Lighting=1.5",
                 "[PERFORMANCE]", "Zone Text=1",
                 "[AI]", "Max AI Peds=60",
                 "[HUD]", "Time Format=%d:%02d",
