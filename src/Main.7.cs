@@ -3292,7 +3292,7 @@ namespace WindowsApplication9
             1,
             0,
             0,
-            65536});
+            0});
             this.AlawVehiclesUD.Location = new System.Drawing.Point(109, 66);
             this.AlawVehiclesUD.Maximum = new decimal(new int[] {
             100000,

@@ -134,7 +134,7 @@ namespace WindowsApplication9.Tests
                 "[MODELS]", "CopCar 1=596",
                 "[GRAPHICS]", "Alpha Blend=1", "Vehicle Lighting=1.5",
                 "[PERFORMANCE]", "Zone Text=0",
-                "[AI]", "Max AI Peds=60",
+                "[AI]", "Max AI Peds=60", "Law Vehicles=4",
                 "[HUD]", "Time Format=%02d:%02d",
                 "[MISC]", "Windowed=1");
             Main form = new Main();
@@ -150,6 +150,7 @@ namespace WindowsApplication9.Tests
             Get<NumericUpDown>(form, "McopCar1UD").Value = 597;
             Get<TextBox>(form, "HtimeFormatTxt").Text = "%d:%02d";
             Get<DomainUpDown>(form, "PzoneTextUD").SelectedIndex = 1;
+            Get<NumericUpDown>(form, "AlawVehiclesUD").UpButton();
             InCulture("de-DE", () => Click(form, "saveToolStripMenuItem"));
 
             string[] expected = { "; limits",
@@ -163,7 +164,7 @@ namespace WindowsApplication9.Tests
                 "[MODELS]", "CopCar 1=597",
                 "[GRAPHICS]", "Alpha Blend=1", "Vehicle Lighting=1.5",
                 "[PERFORMANCE]", "Zone Text=1",
-                "[AI]", "Max AI Peds=60",
+                "[AI]", "Max AI Peds=60", "Law Vehicles=5",
                 "[HUD]", "Time Format=%d:%02d",
                 "[MISC]", "Windowed=1" };
             Assert.Equal(expected, File.ReadAllLines(IniPath));
