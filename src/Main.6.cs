@@ -604,12 +604,14 @@ namespace WindowsApplication9
         }
 
         /// <summary>
-        /// Shows the about window modally, so the main form waits until it is closed.
+        /// Shows the about window modally, so the main form waits until it is closed, then
+        /// releases it.
         /// </summary>
         private void aboutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             about a = new about();
             a.ShowDialog();
+            a.Dispose();
         }
     }
 }
