@@ -83,8 +83,8 @@ namespace WindowsApplication9
             this.SgaragesUD = new System.Windows.Forms.NumericUpDown();
             this.SgaragesCB = new System.Windows.Forms.CheckBox();
             this.SpickupsCB = new System.Windows.Forms.CheckBox();
-            this.SmarketCB = new System.Windows.Forms.CheckBox();
-            this.SmarketUD = new System.Windows.Forms.NumericUpDown();
+            this.SmarkersCB = new System.Windows.Forms.CheckBox();
+            this.SmarkersUD = new System.Windows.Forms.NumericUpDown();
             this.SpickupsUD = new System.Windows.Forms.NumericUpDown();
             this.SmenusCB = new System.Windows.Forms.CheckBox();
             this.SmenusUD = new System.Windows.Forms.NumericUpDown();
@@ -228,8 +228,8 @@ namespace WindowsApplication9
             this.Gobj_vehShadowCullUD = new System.Windows.Forms.NumericUpDown();
             this.GstencilShadedOpaUD = new System.Windows.Forms.NumericUpDown();
             this.GstencilShadedOpaCB = new System.Windows.Forms.CheckBox();
-            this.GaphaBendCB = new System.Windows.Forms.CheckBox();
-            this.GaphaBendUD = new System.Windows.Forms.NumericUpDown();
+            this.GalphaBlendCB = new System.Windows.Forms.CheckBox();
+            this.GalphaBlendUD = new System.Windows.Forms.NumericUpDown();
             this.GshadowWrapper2CB = new System.Windows.Forms.CheckBox();
             this.GshadowWrapper2UD = new System.Windows.Forms.NumericUpDown();
             this.GlincnsPlateTextureCB = new System.Windows.Forms.CheckBox();
@@ -312,10 +312,10 @@ namespace WindowsApplication9
             this.PcloudHeight2UD = new System.Windows.Forms.NumericUpDown();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.multipipliers_vehiclesStructCB = new System.Windows.Forms.CheckBox();
-            this.multipipliers_vehiclesCB = new System.Windows.Forms.CheckBox();
-            this.multipipliers_vehiclesUD = new System.Windows.Forms.NumericUpDown();
-            this.multipipliers_vehiclesStructUD = new System.Windows.Forms.NumericUpDown();
+            this.multipliers_vehiclesStructCB = new System.Windows.Forms.CheckBox();
+            this.multipliers_vehiclesCB = new System.Windows.Forms.CheckBox();
+            this.multipliers_vehiclesUD = new System.Windows.Forms.NumericUpDown();
+            this.multipliers_vehiclesStructUD = new System.Windows.Forms.NumericUpDown();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.user32Txt = new System.Windows.Forms.TextBox();
             this.gta_setTxt = new System.Windows.Forms.TextBox();
@@ -357,7 +357,7 @@ namespace WindowsApplication9
             ((System.ComponentModel.ISupportInitialize)(this.ScarModsUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SaudioUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SgaragesUD)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.SmarketUD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SmarkersUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SpickupsUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SmenusUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SwaterPlanesUD)).BeginInit();
@@ -424,7 +424,7 @@ namespace WindowsApplication9
             ((System.ComponentModel.ISupportInitialize)(this.GcharShadowMinUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Gobj_vehShadowCullUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GstencilShadedOpaUD)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.GaphaBendUD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GalphaBlendUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GshadowWrapper2UD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GtextureFilterMaxUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GtextureFilter1UD)).BeginInit();
@@ -448,8 +448,8 @@ namespace WindowsApplication9
             ((System.ComponentModel.ISupportInitialize)(this.PcloudHeight2UD)).BeginInit();
             this.tabPage3.SuspendLayout();
             this.groupBox5.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.multipipliers_vehiclesUD)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.multipipliers_vehiclesStructUD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.multipliers_vehiclesUD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.multipliers_vehiclesStructUD)).BeginInit();
             this.groupBox6.SuspendLayout();
             this.SuspendLayout();
             this.menuStrip1.BackColor = System.Drawing.SystemColors.Control;
@@ -1093,8 +1093,8 @@ namespace WindowsApplication9
             this.groupBox433.Controls.Add(this.SgaragesUD);
             this.groupBox433.Controls.Add(this.SgaragesCB);
             this.groupBox433.Controls.Add(this.SpickupsCB);
-            this.groupBox433.Controls.Add(this.SmarketCB);
-            this.groupBox433.Controls.Add(this.SmarketUD);
+            this.groupBox433.Controls.Add(this.SmarkersCB);
+            this.groupBox433.Controls.Add(this.SmarkersUD);
             this.groupBox433.Controls.Add(this.SpickupsUD);
             this.groupBox433.Controls.Add(this.SmenusCB);
             this.groupBox433.Controls.Add(this.SmenusUD);
@@ -1188,25 +1188,25 @@ namespace WindowsApplication9
             this.SpickupsCB.Text = "Pickups";
             this.SpickupsCB.UseVisualStyleBackColor = true;
 
-            this.SmarketCB.AutoSize = true;
-            this.SmarketCB.Checked = true;
-            this.SmarketCB.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.SmarketCB.Location = new System.Drawing.Point(5, 120);
-            this.SmarketCB.Name = "SmarketCB";
-            this.SmarketCB.Size = new System.Drawing.Size(64, 17);
-            this.SmarketCB.TabIndex = 41;
-            this.SmarketCB.Text = "Markers";
-            this.SmarketCB.UseVisualStyleBackColor = true;
+            this.SmarkersCB.AutoSize = true;
+            this.SmarkersCB.Checked = true;
+            this.SmarkersCB.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.SmarkersCB.Location = new System.Drawing.Point(5, 120);
+            this.SmarkersCB.Name = "SmarkersCB";
+            this.SmarkersCB.Size = new System.Drawing.Size(64, 17);
+            this.SmarkersCB.TabIndex = 41;
+            this.SmarkersCB.Text = "Markers";
+            this.SmarkersCB.UseVisualStyleBackColor = true;
 
-            this.SmarketUD.Location = new System.Drawing.Point(109, 118);
-            this.SmarketUD.Maximum = new decimal(new int[] {
+            this.SmarkersUD.Location = new System.Drawing.Point(109, 118);
+            this.SmarkersUD.Maximum = new decimal(new int[] {
             100000,
             0,
             0,
             0});
-            this.SmarketUD.Name = "SmarketUD";
-            this.SmarketUD.Size = new System.Drawing.Size(70, 20);
-            this.SmarketUD.TabIndex = 38;
+            this.SmarkersUD.Name = "SmarkersUD";
+            this.SmarkersUD.Size = new System.Drawing.Size(70, 20);
+            this.SmarkersUD.TabIndex = 38;
 
             this.SpickupsUD.Location = new System.Drawing.Point(109, 144);
             this.SpickupsUD.Maximum = new decimal(new int[] {
@@ -2545,8 +2545,8 @@ namespace WindowsApplication9
             this.groupBox13.Controls.Add(this.Gobj_vehShadowCullUD);
             this.groupBox13.Controls.Add(this.GstencilShadedOpaUD);
             this.groupBox13.Controls.Add(this.GstencilShadedOpaCB);
-            this.groupBox13.Controls.Add(this.GaphaBendCB);
-            this.groupBox13.Controls.Add(this.GaphaBendUD);
+            this.groupBox13.Controls.Add(this.GalphaBlendCB);
+            this.groupBox13.Controls.Add(this.GalphaBlendUD);
             this.groupBox13.Controls.Add(this.GshadowWrapper2CB);
             this.groupBox13.Controls.Add(this.GshadowWrapper2UD);
             this.groupBox13.Controls.Add(this.GlincnsPlateTextureCB);
@@ -2755,25 +2755,25 @@ namespace WindowsApplication9
             this.GstencilShadedOpaCB.Text = "Stencil Shaded Opacity";
             this.GstencilShadedOpaCB.UseVisualStyleBackColor = true;
 
-            this.GaphaBendCB.AutoSize = true;
-            this.GaphaBendCB.Checked = true;
-            this.GaphaBendCB.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.GaphaBendCB.Location = new System.Drawing.Point(5, 120);
-            this.GaphaBendCB.Name = "GaphaBendCB";
-            this.GaphaBendCB.Size = new System.Drawing.Size(83, 17);
-            this.GaphaBendCB.TabIndex = 41;
-            this.GaphaBendCB.Text = "Alpha Blend";
-            this.GaphaBendCB.UseVisualStyleBackColor = true;
+            this.GalphaBlendCB.AutoSize = true;
+            this.GalphaBlendCB.Checked = true;
+            this.GalphaBlendCB.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.GalphaBlendCB.Location = new System.Drawing.Point(5, 120);
+            this.GalphaBlendCB.Name = "GalphaBlendCB";
+            this.GalphaBlendCB.Size = new System.Drawing.Size(83, 17);
+            this.GalphaBlendCB.TabIndex = 41;
+            this.GalphaBlendCB.Text = "Alpha Blend";
+            this.GalphaBlendCB.UseVisualStyleBackColor = true;
 
-            this.GaphaBendUD.Location = new System.Drawing.Point(137, 118);
-            this.GaphaBendUD.Maximum = new decimal(new int[] {
+            this.GalphaBlendUD.Location = new System.Drawing.Point(137, 118);
+            this.GalphaBlendUD.Maximum = new decimal(new int[] {
             100000,
             0,
             0,
             0});
-            this.GaphaBendUD.Name = "GaphaBendUD";
-            this.GaphaBendUD.Size = new System.Drawing.Size(48, 20);
-            this.GaphaBendUD.TabIndex = 38;
+            this.GalphaBlendUD.Name = "GalphaBlendUD";
+            this.GalphaBlendUD.Size = new System.Drawing.Size(48, 20);
+            this.GalphaBlendUD.TabIndex = 38;
 
             this.GshadowWrapper2CB.AutoSize = true;
             this.GshadowWrapper2CB.Checked = true;
@@ -3570,55 +3570,55 @@ namespace WindowsApplication9
             this.tabPage3.TabIndex = 2;
             this.tabPage3.Text = "Multipliers, Files & Modules";
             this.tabPage3.UseVisualStyleBackColor = true;
-            this.groupBox5.Controls.Add(this.multipipliers_vehiclesStructCB);
-            this.groupBox5.Controls.Add(this.multipipliers_vehiclesCB);
-            this.groupBox5.Controls.Add(this.multipipliers_vehiclesUD);
-            this.groupBox5.Controls.Add(this.multipipliers_vehiclesStructUD);
+            this.groupBox5.Controls.Add(this.multipliers_vehiclesStructCB);
+            this.groupBox5.Controls.Add(this.multipliers_vehiclesCB);
+            this.groupBox5.Controls.Add(this.multipliers_vehiclesUD);
+            this.groupBox5.Controls.Add(this.multipliers_vehiclesStructUD);
             this.groupBox5.Location = new System.Drawing.Point(6, 6);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(391, 40);
             this.groupBox5.TabIndex = 5034;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "Multipliers";
-            this.multipipliers_vehiclesStructCB.AutoSize = true;
-            this.multipipliers_vehiclesStructCB.Checked = true;
-            this.multipipliers_vehiclesStructCB.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.multipipliers_vehiclesStructCB.Location = new System.Drawing.Point(195, 16);
-            this.multipipliers_vehiclesStructCB.Name = "multipipliers_vehiclesStructCB";
-            this.multipipliers_vehiclesStructCB.Size = new System.Drawing.Size(97, 17);
-            this.multipipliers_vehiclesStructCB.TabIndex = 28;
-            this.multipipliers_vehiclesStructCB.Text = "Vehicle Structs";
-            this.multipipliers_vehiclesStructCB.UseVisualStyleBackColor = true;
+            this.multipliers_vehiclesStructCB.AutoSize = true;
+            this.multipliers_vehiclesStructCB.Checked = true;
+            this.multipliers_vehiclesStructCB.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.multipliers_vehiclesStructCB.Location = new System.Drawing.Point(195, 16);
+            this.multipliers_vehiclesStructCB.Name = "multipliers_vehiclesStructCB";
+            this.multipliers_vehiclesStructCB.Size = new System.Drawing.Size(97, 17);
+            this.multipliers_vehiclesStructCB.TabIndex = 28;
+            this.multipliers_vehiclesStructCB.Text = "Vehicle Structs";
+            this.multipliers_vehiclesStructCB.UseVisualStyleBackColor = true;
 
-            this.multipipliers_vehiclesCB.AutoSize = true;
-            this.multipipliers_vehiclesCB.Checked = true;
-            this.multipipliers_vehiclesCB.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.multipipliers_vehiclesCB.Location = new System.Drawing.Point(5, 16);
-            this.multipipliers_vehiclesCB.Name = "multipipliers_vehiclesCB";
-            this.multipipliers_vehiclesCB.Size = new System.Drawing.Size(66, 17);
-            this.multipipliers_vehiclesCB.TabIndex = 7;
-            this.multipipliers_vehiclesCB.Text = "Vehicles";
-            this.multipipliers_vehiclesCB.UseVisualStyleBackColor = true;
+            this.multipliers_vehiclesCB.AutoSize = true;
+            this.multipliers_vehiclesCB.Checked = true;
+            this.multipliers_vehiclesCB.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.multipliers_vehiclesCB.Location = new System.Drawing.Point(5, 16);
+            this.multipliers_vehiclesCB.Name = "multipliers_vehiclesCB";
+            this.multipliers_vehiclesCB.Size = new System.Drawing.Size(66, 17);
+            this.multipliers_vehiclesCB.TabIndex = 7;
+            this.multipliers_vehiclesCB.Text = "Vehicles";
+            this.multipliers_vehiclesCB.UseVisualStyleBackColor = true;
 
-            this.multipipliers_vehiclesUD.Location = new System.Drawing.Point(109, 14);
-            this.multipipliers_vehiclesUD.Maximum = new decimal(new int[] {
+            this.multipliers_vehiclesUD.Location = new System.Drawing.Point(109, 14);
+            this.multipliers_vehiclesUD.Maximum = new decimal(new int[] {
             100000,
             0,
             0,
             0});
-            this.multipipliers_vehiclesUD.Name = "multipipliers_vehiclesUD";
-            this.multipipliers_vehiclesUD.Size = new System.Drawing.Size(70, 20);
-            this.multipipliers_vehiclesUD.TabIndex = 1;
+            this.multipliers_vehiclesUD.Name = "multipliers_vehiclesUD";
+            this.multipliers_vehiclesUD.Size = new System.Drawing.Size(70, 20);
+            this.multipliers_vehiclesUD.TabIndex = 1;
 
-            this.multipipliers_vehiclesStructUD.Location = new System.Drawing.Point(311, 14);
-            this.multipipliers_vehiclesStructUD.Maximum = new decimal(new int[] {
+            this.multipliers_vehiclesStructUD.Location = new System.Drawing.Point(311, 14);
+            this.multipliers_vehiclesStructUD.Maximum = new decimal(new int[] {
             100000,
             0,
             0,
             0});
-            this.multipipliers_vehiclesStructUD.Name = "multipipliers_vehiclesStructUD";
-            this.multipipliers_vehiclesStructUD.Size = new System.Drawing.Size(70, 20);
-            this.multipipliers_vehiclesStructUD.TabIndex = 13;
+            this.multipliers_vehiclesStructUD.Name = "multipliers_vehiclesStructUD";
+            this.multipliers_vehiclesStructUD.Size = new System.Drawing.Size(70, 20);
+            this.multipliers_vehiclesStructUD.TabIndex = 13;
 
             this.groupBox6.Controls.Add(this.user32Txt);
             this.groupBox6.Controls.Add(this.gta_setTxt);
@@ -3707,7 +3707,7 @@ namespace WindowsApplication9
             ((System.ComponentModel.ISupportInitialize)(this.ScarModsUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SaudioUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SgaragesUD)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.SmarketUD)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SmarkersUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SpickupsUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SmenusUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SwaterPlanesUD)).EndInit();
@@ -3777,7 +3777,7 @@ namespace WindowsApplication9
             ((System.ComponentModel.ISupportInitialize)(this.GcharShadowMinUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Gobj_vehShadowCullUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GstencilShadedOpaUD)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.GaphaBendUD)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GalphaBlendUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GshadowWrapper2UD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GtextureFilterMaxUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GtextureFilter1UD)).EndInit();
@@ -3806,8 +3806,8 @@ namespace WindowsApplication9
             this.tabPage3.ResumeLayout(false);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.multipipliers_vehiclesUD)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.multipipliers_vehiclesStructUD)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.multipliers_vehiclesUD)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.multipliers_vehiclesStructUD)).EndInit();
             this.groupBox6.ResumeLayout(false);
             this.groupBox6.PerformLayout();
             this.ResumeLayout(false);

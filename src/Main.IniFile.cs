@@ -649,12 +649,12 @@ namespace WindowsApplication9
 				substr[1] = SmenusUD.Value.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} else if (substr[0].Replace("#", "").Equals("Markers")){
-				if (SmarketCB.Checked && substr[0].StartsWith("#")){
+				if (SmarkersCB.Checked && substr[0].StartsWith("#")){
 					substr[0] = substr[0].Remove(0, 1);
-				} else if (!SmarketCB.Checked && !substr[0].StartsWith("#")){
+				} else if (!SmarkersCB.Checked && !substr[0].StartsWith("#")){
 					substr[0] = ("#" + substr[0]);
 				}
-				substr[1] = SmarketUD.Value.ToString();
+				substr[1] = SmarkersUD.Value.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} else if (substr[0].Replace("#", "").Equals("Garages")){
 				if (SgaragesCB.Checked && substr[0].StartsWith("#")){
@@ -705,14 +705,14 @@ namespace WindowsApplication9
 								// Load only ever unchecks a box for a '#' line and never checks
 								// one, so boxes must start checked in the designer; loading twice
 								// after an edit would keep stale unchecked boxes.
-								if (substr[0].StartsWith("#")) multipipliers_vehiclesCB.Checked = false;
+								if (substr[0].StartsWith("#")) multipliers_vehiclesCB.Checked = false;
 								// A value that is not a whole number makes Convert.ToInt64 throw,
 								// and a value outside the control's Minimum or Maximum makes the
 								// assignment throw, which stops loading of the rest of the file.
-								multipipliers_vehiclesUD.Value = Convert.ToInt64(substr[1].Trim());
+								multipliers_vehiclesUD.Value = Convert.ToInt64(substr[1].Trim());
 							} else if (substr[0].Replace("#", "").Equals("Vehicle Structs")){
-								if (substr[0].StartsWith("#")) multipipliers_vehiclesStructCB.Checked = false;
-								multipipliers_vehiclesStructUD.Value = Convert.ToInt64(substr[1].Trim());
+								if (substr[0].StartsWith("#")) multipliers_vehiclesStructCB.Checked = false;
+								multipliers_vehiclesStructUD.Value = Convert.ToInt64(substr[1].Trim());
 							}
 						}}
 						else if (files) { substr = data[i].Split('=');
@@ -766,20 +766,20 @@ namespace WindowsApplication9
 						else if (settings) { substr = data[i].Split('=');
 							substr[0] = substr[0].Trim();
 							if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Vehicles")){
-								if (multipipliers_vehiclesCB.Checked && substr[0].StartsWith("#")){
+								if (multipliers_vehiclesCB.Checked && substr[0].StartsWith("#")){
 									substr[0] = substr[0].Remove(0, 1);
-								} else if (!multipipliers_vehiclesCB.Checked && !substr[0].StartsWith("#")){
+								} else if (!multipliers_vehiclesCB.Checked && !substr[0].StartsWith("#")){
 									substr[0] = ("#" + substr[0]);
 								}
-								substr[1] = multipipliers_vehiclesUD.Value.ToString();
+								substr[1] = multipliers_vehiclesUD.Value.ToString();
 								data[i] = (substr[0] + ("=" + substr[1]));
 							} else if (substr[0].Replace("#", "").Equals("Vehicle Structs")){
-								if (multipipliers_vehiclesStructCB.Checked && substr[0].StartsWith("#")){
+								if (multipliers_vehiclesStructCB.Checked && substr[0].StartsWith("#")){
 									substr[0] = substr[0].Remove(0, 1);
-								} else if (!multipipliers_vehiclesStructCB.Checked && !substr[0].StartsWith("#")){
+								} else if (!multipliers_vehiclesStructCB.Checked && !substr[0].StartsWith("#")){
 									substr[0] = ("#" + substr[0]);
 								}
-								substr[1] = multipipliers_vehiclesStructUD.Value.ToString();
+								substr[1] = multipliers_vehiclesStructUD.Value.ToString();
 								data[i] = (substr[0] + ("=" + substr[1]));
 							}
 						}}

@@ -316,8 +316,8 @@ namespace WindowsApplication9
 				} else
 				if (one[0].Replace("#", "").Equals("Markers"))
 				{
-					if (one[0].StartsWith("#")) SmarketCB.Checked = false;
-					SmarketUD.Value = Convert.ToInt64(one[1].Trim());
+					if (one[0].StartsWith("#")) SmarkersCB.Checked = false;
+					SmarkersUD.Value = Convert.ToInt64(one[1].Trim());
 				} else
 				if (one[0].Replace("#", "").Equals("Garages"))
 				{

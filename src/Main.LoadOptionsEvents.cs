@@ -314,8 +314,8 @@ namespace WindowsApplication9
                 }
                 else if (split[0].Replace("#", "").Equals("Alpha Blend"))
                 {
-                    if (split[0].StartsWith("#")) GaphaBendCB.Checked = false;
-                    GaphaBendUD.Value = Convert.ToInt64(split[1].Trim());
+                    if (split[0].StartsWith("#")) GalphaBlendCB.Checked = false;
+                    GalphaBlendUD.Value = Convert.ToInt64(split[1].Trim());
                 }
                 else if (split[0].Replace("#", "").Equals("Object/Vehicle Shadow Cull"))
                 {

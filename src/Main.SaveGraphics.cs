@@ -225,18 +225,18 @@ namespace WindowsApplication9
 			if (chars[0].Replace("#", "").Equals("Alpha Blend"))
 			{
 				// Enable
-				if (GaphaBendCB.Checked && chars[0].StartsWith("#"))
+				if (GalphaBlendCB.Checked && chars[0].StartsWith("#"))
 				{
 					chars[0] = chars[0].Remove(0, 1);
 				}
 				// Disable
-				else if (!GaphaBendCB.Checked && !chars[0].StartsWith("#"))
+				else if (!GalphaBlendCB.Checked && !chars[0].StartsWith("#"))
 				{
 					chars[0] = "#" + chars[0];
 				}
 
 				// Set value
-				chars[1] = GaphaBendUD.Value.ToString();
+				chars[1] = GalphaBlendUD.Value.ToString();
 
 				// Reconstruct
 				return chars[0] + "=" + chars[1];

@@ -69,7 +69,7 @@ namespace WindowsApplication9.Tests
             Assert.Equal(110, Get<NumericUpDown>(form, "DvehiclesUD").Value);
             Assert.Equal(objects, Get<NumericUpDown>(form, "DobjectUD").Value);
             Assert.Equal(40, Get<NumericUpDown>(form, "SgaragesUD").Value);
-            Assert.Equal(3, Get<NumericUpDown>(form, "multipipliers_vehiclesUD").Value);
+            Assert.Equal(3, Get<NumericUpDown>(form, "multipliers_vehiclesUD").Value);
             Assert.Equal("limits.set", Get<TextBox>(form, "gta_setTxt").Text);
             Assert.Equal("FF8000", Get<TextBox>(form, "ChealthbarTxt").Text);
             Assert.Equal(Color.FromArgb(255, 128, 0), Get<TextBox>(form, "ChealthbarTxt").BackColor);
@@ -143,8 +143,8 @@ namespace WindowsApplication9.Tests
             Get<CheckBox>(form, "DpedsCB").Checked = true;
             Get<CheckBox>(form, "DbuildingsCB").Checked = false;
             Get<NumericUpDown>(form, "SgaragesUD").Value = 60;
-            Get<NumericUpDown>(form, "multipipliers_vehiclesUD").Value = 4;
-            Get<CheckBox>(form, "multipipliers_vehiclesStructCB").Checked = false;
+            Get<NumericUpDown>(form, "multipliers_vehiclesUD").Value = 4;
+            Get<CheckBox>(form, "multipliers_vehiclesStructCB").Checked = false;
             Get<TextBox>(form, "gta_setTxt").Text = "other.set";
             Get<CheckBox>(form, "user32CB").Checked = true;
             Get<NumericUpDown>(form, "McopCar1UD").Value = 597;
