@@ -13,11 +13,11 @@ namespace WindowsApplication9
 		/// listed, or that begins with ';', comes back unchanged apart from nothing; only a
 		/// recognised key is rebuilt from the trimmed key, '=' and the control value.
 		/// </summary>
-		private string savePerformance(string what){ string data = what, str = what;
+		private string savePerformance(string what){ string str = what;
 			// Everything after a second '=' is dropped when a recognised key is rebuilt, since
 			// only substr[1] is written back. A recognised key with no '=' at all throws
 			// IndexOutOfRangeException when substr[1] is assigned.
-			string[] substr = data.Split('=');
+			string[] substr = what.Split('=');
 			// Trimming the key means a rebuilt line loses its leading indentation and the spaces
 			// around '='; "  Cloud1 Height = 5" becomes "Cloud1 Height=5".
 			substr[0] = substr[0].Trim();
@@ -82,8 +82,8 @@ namespace WindowsApplication9
 				substr[1] = PheatHazeUD.SelectedIndex.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} } return str;
-		} private string saveAI(string what){ string data = what, str = what;
-			string[] substr = data.Split('=');
+		} private string saveAI(string what){ string str = what;
+			string[] substr = what.Split('=');
 			substr[0] = substr[0].Trim();
 			if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Max AI Vehicles")){
 				if (AmaxAIvehCB.Checked && substr[0].StartsWith("#")){
@@ -128,8 +128,8 @@ namespace WindowsApplication9
 				substr[1] = AlawVehiclesUD.Value.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} } return str;
-		} private string saveMisc(string what){ string data = what, str = what;
-			string[] substr = data.Split('=');
+		} private string saveMisc(string what){ string str = what;
+			string[] substr = what.Split('=');
 			substr[0] = substr[0].Trim();
 			if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Enable Ads")){
 				if (misc_introCB.Checked && substr[0].StartsWith("#")){
@@ -150,8 +150,8 @@ namespace WindowsApplication9
 				substr[1] = misc_windowedD.SelectedIndex.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} } return str;
-		} private string saveHud(string what){ string data = what, str = what;
-			string[] substr = data.Split('=');
+		} private string saveHud(string what){ string str = what;
+			string[] substr = what.Split('=');
 			substr[0] = substr[0].Trim();
 			if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Time Format")){
 				if (HtimeFormatCB.Checked && substr[0].StartsWith("#")){
@@ -282,8 +282,8 @@ namespace WindowsApplication9
 				substr[1] = HairBarYTxt.Text.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} } return str;
-		} private string saveColour(string what){ string data = what, str = what;
-			string[] substr = data.Split('=');
+		} private string saveColour(string what){ string str = what;
+			string[] substr = what.Split('=');
 			substr[0] = substr[0].Trim();
 			// "Health Bar" here is a colour key; the HUD method uses "Health Bar X"/"Health Bar
 			// Y". Equals is exact, so the keys do not collide, but the caller must pass each line
@@ -361,8 +361,8 @@ namespace WindowsApplication9
 				substr[1] = CwhiteTxt.Text.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} } return str;
-		} private string saveDynamic(string what){ string data = what, str = what;
-			string[] substr = data.Split('=');
+		} private string saveDynamic(string what){ string str = what;
+			string[] substr = what.Split('=');
 			substr[0] = substr[0].Trim();
 			if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Buildings")){
 				if (DbuildingsCB.Checked && substr[0].StartsWith("#")){
@@ -565,8 +565,8 @@ namespace WindowsApplication9
 				substr[1] = DentryExitUD.Value.ToString();
 				str = (substr[0] + ("=" + substr[1]));
 			} } return str;
-		} private string saveStatic(string what){ string data = what, str = what;
-			string[] substr = data.Split('=');
+		} private string saveStatic(string what){ string str = what;
+			string[] substr = what.Split('=');
 			substr[0] = substr[0].Trim();
 			if (!substr[0].StartsWith(";")){ if (substr[0].Replace("#", "").Equals("Timed Objects")){
 				if (StimedObjectsCB.Checked && substr[0].StartsWith("#")){
