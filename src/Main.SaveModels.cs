@@ -18,7 +18,7 @@ namespace WindowsApplication9
 			// value assignment below. A value holding further '=' signs loses everything after the
 			// second part when the line is rebuilt: "CopCar 1=4=x" becomes "CopCar 1=7" when the
 			// field reads 7.
-			string[] split = what.Split(new Char[] {'='});
+			string[] split = what.Split('=');
 			// The trim lets keys with spaces around them ("  CopCar 1 = 4") match the exact names
 			// below. A rewritten line loses that spacing and is written as "CopCar 1=4". The same
 			// goes for any whitespace that sat before a leading '#'.
